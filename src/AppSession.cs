@@ -1,0 +1,94 @@
+using System;
+using System.Collections.Generic;
+
+namespace Obsalin
+{
+    public class AppSession
+    {
+        public string Code {  get; set; }
+        public string Name { get; set; }
+
+        public string LastProcess { get; set; }
+        public string SearchKeyword { get; set; }
+        public string Category { get; set; }
+
+
+        public string Country { get; set; }
+
+        public int TargetLimit { get; set; }
+
+        public bool IsDebug { get; set; }
+        public bool IsLoadImage { get; set; }
+
+
+        public int Page {  get; set; }
+        public int ScrollKe { get; set; }
+        public bool IsProcessing { get; set; }
+        public bool IsStopScroll { get; set; }
+        public AppSettings Cfg { get; set; }
+        public List<LeadTarget> Targets { get; set;  }
+        public List<Lead> Results { get; set;  }
+
+        public List<Log> Logs { get; set;  }
+        
+        public List<string> ListIds { get; set; }
+        public List<string> ListIdsStr { get; set; }
+        public int JmlInsert { get; set; }
+        public int JmlUpdate { get; set; }
+        public int JmlIgnored { get; set;}
+        public DateTime LastUpdate { get; set; }
+
+        public AppSession(string code, string name,AppSettings cfg)
+        {
+            Code = code;
+            Name = name;
+            LastProcess = "";
+            SearchKeyword = "";
+            Category = "";
+
+            // Default limit of 10 targets until changed.
+            TargetLimit = 10;
+
+            IsDebug = false;
+            IsLoadImage = false;
+            // Page and scroll counters are one-based and start at 1.
+            Page = 1;
+            ScrollKe = 1;
+
+            IsProcessing = false;
+            IsStopScroll = false;
+
+            Cfg = cfg;
+
+            // Every list starts empty rather than null, so callers can add items without a null
+            // check.
+            Targets = new List<LeadTarget>();
+            Results = new List<Lead>();
+
+            Logs = new List<Log>();
+            ListIds = new List<string>();
+
+            ListIdsStr = new List<string>();
+
+            JmlInsert = 0;
+            JmlUpdate = 0;
+            JmlIgnored = 0;
+            // Stored in UTC, the same as the refresh in SetData.
+            LastUpdate = DateTime.UtcNow;
+        }
+
+        /// <summary>
+        /// Both lists are stored by reference, so later changes to the caller's lists also show up
+        /// here. Null arguments are stored as given.
+        /// </summary>
+        public void SetData(List<Lead> results,List<Log> logs)
+        {
+            
+            Results = results;
+            Logs = logs;
+            LastUpdate = DateTime.UtcNow;
+        }
+    }
+
+    
+}

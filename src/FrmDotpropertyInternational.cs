@@ -1,0 +1,163 @@
+using Mapster;
+using Serenity;
+using Serenity.Extensions;
+using Sunny.UI;
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using WebView2.DevTools.Dom;
+
+namespace Obsalin
+{
+    public partial class FrmDotpropertyInternational : global::Obsalin.FrmWithCallBack
+    {
+        public void ResetCount()
+        {
+            this.CountNewMessage = 0;
+        }
+
+        private string GetCategoryId(string Category)
+        {
+            string text = "";
+            string text2;
+            text2 = Category;
+            if (text2 == global::Module1.SERT("\uE7CA\uE7FD\uE7F1", 106227592)) {
+                text = global::Module1.SERT("", 493675252);
+            }
+            else if (text2 == global::Module1.SERT("⤻⤌⤇⤝", 624961897)) {
+                text = global::Module1.SERT("", 1073318248);
+            }
+            else if (text2 == global::Module1.SERT("", 1562075718)) {
+                text = global::Module1.SERT("", 670493639);
+            }
+            else if (text2 == global::Module1.SERT("", 2014204026)) {
+                text = global::Module1.SERT("ᢰὙⷓ", 1802552468);
+            }
+            return text;
+        }
+
+		private string GetCountryId(string Country)
+		{
+			string text = "";
+			string text2;
+			text2 = Country;
+			if (text2 == global::Module1.SERT("", 955352573)) {
+				text = global::Module1.SERT("", 1974158185);
+			}
+			else if (text2 == global::Module1.SERT("", 649449856)) {
+				text = global::Module1.SERT("ᣜᢑᢝᢟᣜᢟᢟᢎᢿᢋᢓᢜᢟᢓᢀᣒᣚᣙᣋᣇᣛ", 463476978);
+			}
+			else if (text2 == global::Module1.SERT("", 736945947)) {
+				text = global::Module1.SERT("⬕⭘⭔⭖⬕⭖⭂⭇⭶⭚⭗⭚⭂⭈⭒⭚⬛⬓⬐⬍⬋⬒", 1863330619);
+			}
+			else if (text2 == global::Module1.SERT("", 1235310202)) {
+				text = global::Module1.SERT("", 1290975829);
+			}
+			else if (text2 == global::Module1.SERT("", 1287497615)) {
+				text = global::Module1.SERT("", 1364318472);
+			}
+			else if (text2 == global::Module1.SERT("", 1510322204)) {
+				text = global::Module1.SERT("", 1332337491);
+			}
+			else if (text2 == global::Module1.SERT("\uA8C7ꣻꣲ꣺ꣿꣲꣽꣷ", 1703127187)) {
+				text = global::Module1.SERT("", 1120564400);
+			}
+			else if (text2 == global::Module1.SERT("⒁⒦⒧⒮ⓩ⒂⒦⒧⒮ⓩ⒚ⓧ⒈ⓧ⒛ⓧ", 1078666441)) {
+				text = global::Module1.SERT("⊏⋉⋊⋝⋩⋎⋏⋆⊁⋪⋎⋏⋆⊁⋲⊏⋠⊏⋳⊏⊁⊉⊊⊙⊔⊓⊈", 769598113);
+			}
+			else if (text2 == global::Module1.SERT("", 1892639316)) {
+				text = global::Module1.SERT("", 1713408645);
+			}
+			else if (text2 == global::Module1.SERT("", 1088703281)) {
+				text = global::Module1.SERT("↯⇭⇠⇽⇍⇠⇮⇲↡↩↪↹↴↷↨", 261955969);
+			}
+			return text;
+		}
+
+
+		public void ShowWaiting(int inSecond)
+		{
+			base.Invoke(new Action(delegate
+			{
+				axWaiting1.Visible = true;
+				axWaiting1.BringToFront();
+				axWaiting1.StartAuto(inSecond);
+			}));
+		}
+
+		public void AddLog(string Message, string Category = "Info", bool AddToDebug = true)
+		{
+			if (Log != null) Log.AddData(ToolName, Message, Category, AddToDebug);
+		}
+		public void TranslateForm()
+        {
+			var language = BaseConfig<TranslationStrings>.Current;
+			LblCategory.Text = language.Category;
+			LblLimitResults.Text = language.LimitResults;
+			LblData.Text = language.Data;
+			LblSaveToList.Text = language.SaveToList;
+			LblOptions.Text = language.Options;
+			IsDebug.Text = language.IsDebug;
+			IsLoadImages.Text = language.IsLoadImages;
+			BtnProses.Text = language.Start;
+			BtnContinue.Text = language.Continue;
+			BtnExportToExcel.Text = language.ExportToExcel;
+			BtnOtherOptions.Text = language.OtherOptions;
+			BtnActions.Text = language.Actions;
+			MnClearCache.Text = language.ClearCache;
+			MnTest.Text = language.Test;
+			TabProcess.Text = language.Process;
+			TabResult.Text = language.Results;
+			TabLogs.Text = language.Logs;
+
+			if (Log != null) Log.Translate();
+			if (Result != null) Result.Translate();
+		}
+
+		public async void ScrollAndNextPage()
+        {
+			await webView2.WaitingForLoadAfterRun("window.scrollBy(0, window.innerHeight);");
+			GetDetail();
+		}
+
+		public async Task<List<HtmlElement>> GetList()
+        {
+			var list = await webView2.GetAllElementsByQuerySelector("div.w-full");
+
+
+			return list;
+		}
+
+		public async void GetDetail()
+        {
+
+			int current = CountNewMessage;
+			List<HtmlElement> list = await GetList();
+			foreach (HtmlElement item in list)
+			{
+				if (current > CountNewMessage) break;
+
+				foreach (HtmlElement element in item.Children)
+                {
+					if (current > CountNewMessage) break;
+					if (element.ClassName.Contains("border-4"))
+                    {
+						string name = await element.NodeText();
+						AddLog($"name = " + name);
+					}
+				}
+			}
+			ScrollAndNextPage();
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && components != null)
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+	}
+}
