@@ -104,7 +104,7 @@ namespace Obsalin
                 if (IntervalNextPageMax.Text == "1") IntervalNextPageMax.Text = "5";
                 if (IntervalDetailMin.Text == "1") IntervalDetailMin.Text = "5";
                 if (IntervalDetailMax.Text == "1") IntervalDetailMax.Text = "5";
-                if (FilterUrls.Text.Right(1) == "[,]") FilterUrls.Text = FilterUrls.Text.Left(FilterUrls.Text.Length - 1);
+                if (FilterUrls.Text.Right(1) == ",") FilterUrls.Text = FilterUrls.Text.Left(FilterUrls.Text.Length - 1);
 
 
                 line = 3;
