@@ -1,17 +1,37 @@
-using Mapster;
-using Serenity;
-using Serenity.Extensions;
 using Sunny.UI;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using WebView2.DevTools.Dom;
+using HtmlElement = WebView2.DevTools.Dom.HtmlElement;
 
 namespace Obsalin
 {
     public partial class FrmDotpropertyInternational : global::Obsalin.FrmWithCallBack
     {
+        private AppSession Session;
+
+        public FrmDotpropertyInternational(AppSession session)
+        {
+            InitializeComponent();
+
+            Session = session;
+            ToolName = "Dotproperty International";
+            App.TranslateForms.Add(this);
+            this.TranslateForm();
+        }
+
+        private void BtnProses_Click(object sender, EventArgs e)
+        {
+            GetDetail();
+        }
+
+        private void BtnOtherOptions_Click(object sender, EventArgs e)
+        {
+            using (var setting = new FrmDotpropertyInternationalSetting(Session)) setting.ShowDialog(this);
+        }
+
         public void ResetCount()
         {
             this.CountNewMessage = 0;

@@ -1,4 +1,3 @@
-using Mapster;
 using Newtonsoft.Json;
 using System.Diagnostics;
 
