@@ -135,10 +135,10 @@ namespace Obsalin
 			if (Result != null) Result.Translate();
 		}
 
-		public async void ScrollAndNextPage()
+		public async Task ScrollAndNextPage(int cardCount)
         {
 			await webView2.WaitingForLoadAfterRun("window.scrollBy(0, window.innerHeight);");
-			GetDetail();
+			GetDetail(cardCount);
 		}
 
 		public async Task<List<HtmlElement>> GetList()
@@ -149,26 +149,37 @@ namespace Obsalin
 			return list;
 		}
 
-		public async void GetDetail()
+		/// <summary>Logs the cards, scrolls and reads again, until the count is reset or a scroll shows no
+		/// card beyond the cardCount of the pass before it.</summary>
+		public async void GetDetail(int cardCount = 0)
         {
-
-			int current = CountNewMessage;
-			List<HtmlElement> list = await GetList();
-			foreach (HtmlElement item in list)
+			try
 			{
-				if (current > CountNewMessage) break;
-
-				foreach (HtmlElement element in item.Children)
-                {
+				int current = CountNewMessage;
+				int count = 0;
+				List<HtmlElement> list = await GetList();
+				foreach (HtmlElement item in list)
+				{
 					if (current > CountNewMessage) break;
-					if (element.ClassName.Contains("border-4"))
-                    {
-						string name = await element.NodeText();
-						AddLog($"name = " + name);
+
+					foreach (HtmlElement element in item.Children)
+					{
+						if (current > CountNewMessage) break;
+						if (element.ClassName.Contains("border-4"))
+						{
+							count++;
+							string name = await element.NodeText();
+							AddLog($"name = " + name);
+						}
 					}
 				}
+				if (current > CountNewMessage || count <= cardCount) return;
+				await ScrollAndNextPage(count);
 			}
-			ScrollAndNextPage();
+			catch (Exception ex)
+			{
+				AddLog(ex.Message, "Error");
+			}
 		}
 
 		protected override void Dispose(bool disposing)

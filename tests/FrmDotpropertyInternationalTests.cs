@@ -14,27 +14,34 @@ public class FrmDotpropertyInternationalTests
     }
 
     [Fact]
-    public void StartLogsTheNameOfEachCardAgainAfterEachScrollUntilClosed()
+    public void StartLogsTheNameOfEachCardAndStopsWhenAScrollShowsNoNewCard()
     {
         var page = Path.GetTempFileName();
         File.WriteAllText(page, "<div class='w-full'><div class='p-2 border-4'>Alpha</div><div>skip</div></div>"
             + "<div class='w-full'><div>skip</div><div class='border-4'>Beta</div></div>");
         var window = NewWindow();
-        Ui.Find<Microsoft.Web.WebView2.WinForms.WebView2>(window, "webView2").Source = new System.Uri(page);
+        var browser = Ui.Find<Microsoft.Web.WebView2.WinForms.WebView2>(window, "webView2");
+        browser.Source = new System.Uri(page);
         window.Show();
         var start = Ui.Find<Button>(window, "BtnProses");
         Assert.Equal(BaseConfig<TranslationStrings>.Current.Start, start.Text);
         var rows = ((ListView)Ui.Find<AxLog>(window, "Log").Controls[0]).Items;
+        var logged = rows.Cast<ListViewItem>().Select(r => (r.SubItems[1].Text, r.SubItems[2].Text, r.SubItems[3].Text));
 
         start.PerformClick();
 
         Assert.True(Ui.PumpUntil(() => rows.Count >= 4, 10));
-        var logged = rows.Cast<ListViewItem>().Select(r => (r.SubItems[1].Text, r.SubItems[2].Text, r.SubItems[3].Text)).Take(4);
-        Assert.Equal(new[] { "Alpha", "Beta", "Alpha", "Beta" }.Select(n => (window.ToolName, "Info", "name = " + n)), logged);
-        window.Close();
-        int count = rows.Count;
         Ui.PumpUntil(null, 2.5);
-        Assert.Equal(count, rows.Count);
+        Assert.Equal(new[] { "Alpha", "Beta", "Alpha", "Beta" }.Select(n => (window.ToolName, "Info", "name = " + n)), logged);
+
+        rows.Clear();
+        browser.Source = new System.Uri(page + ".missing");
+        start.PerformClick();
+
+        Assert.True(Ui.PumpUntil(() => rows.Count > 0, 10));
+        Ui.PumpUntil(null, 1.5);
+        Assert.Equal("Error", Assert.Single(logged).Item2);
+        window.Close();
     }
 
     [Fact]
