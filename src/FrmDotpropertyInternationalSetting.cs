@@ -108,6 +108,8 @@ namespace Obsalin
 
 
                 line = 3;
+                // Every interval is converted before any is saved, so a wrong one saves none of them.
+                foreach (var interval in new[] { IntervalListMin, IntervalListMax, IntervalNextPageMin, IntervalNextPageMax, IntervalDetailMin, IntervalDetailMax }) Convert.ToInt32(interval.Text);
                 Session.Cfg.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
                 Session.Cfg.IntervalListMin = Convert.ToInt32(IntervalListMin.Text);
                 Session.Cfg.IntervalListMax = Convert.ToInt32(IntervalListMax.Text);
@@ -122,6 +124,8 @@ namespace Obsalin
             {
                 var msg = $"error line: {line}, message: {ex.Message}";
                 App.Debug(msg, "options");
+                MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DialogResult = DialogResult.None;
             }
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Obsalin;
 using Sunny.UI;
@@ -52,25 +53,38 @@ public class FrmDotpropertyInternationalSettingTests
     }
 
     [Fact]
-    public void NonNumberIntervalIsReportedWithItsLineAndKeepsWhatWasSaved()
+    public void NonNumberIntervalIsShownSavesNoIntervalAndKeepsTheDialogOpen()
     {
         var console = Console.Out;
         var output = new StringWriter();
         Console.SetOut(output);
+        string shown = null;
+        var closer = new Timer { Interval = 200 };
+        closer.Tick += (sender, e) =>
+        {
+            var box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f != dialog);
+            if (box == null) return;
+            shown = box.Text;
+            box.Close();
+        };
         try
         {
             Field("IntervalListMin").Text = "7";
             Field("IntervalListMax").Text = "ten";
             Field("FilterUrls").Text = "a.example";
+            closer.Start();
             ClickOk();
         }
         finally
         {
+            closer.Dispose();
             Console.SetOut(console);
-            dialog.Dispose();
         }
 
         Assert.Contains("[options] error line: 3, message: ", output.ToString());
-        Assert.Equal((7, 10, ""), (session.Cfg.IntervalListMin, session.Cfg.IntervalListMax, session.Cfg.FilterUrls));
+        Assert.Equal(dialog.Text, shown);
+        Assert.Equal(DialogResult.None, dialog.DialogResult);
+        Assert.Equal((5, 10, ""), (session.Cfg.IntervalListMin, session.Cfg.IntervalListMax, session.Cfg.FilterUrls));
+        dialog.Dispose();
     }
 }
