@@ -166,7 +166,7 @@ namespace Obsalin
             IsSaveOnlyHasPhone.Text = x.IsSaveOnlyHasPhone;
 
             LblInterval.Text = x.Interval;
-            LblIntervalList.Text = x.GetDetail;
+            LblIntervalList.Text = x.GetList;
             LblIntervalNextPage.Text = x.NextPage;
             LblIntervalDetail.Text = x.GetDetail;
             LblSecond1.Text = x.Seconds;
