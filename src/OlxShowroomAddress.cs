@@ -12,31 +12,31 @@ namespace Obsalin
         #region Declarations
         // definitions
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string oy;
+        private string _pincode;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string oz;
+        private string _addressLine1;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string pa;
+        private string _addressLine2;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string pb;
+        private string _locality;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string pc;
+        private string _city;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string pd;
+        private string _state;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string pe;
+        private string _latitude;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string pf;
+        private string _longitude;
 
         // properties
-        public string Pincode { get => oy; set => oy = value; }
-        public string addressLine1 { get => oz; set => oz = value; }
-        public string addressLine2 { get => pa; set => pa = value; }
-        public string locality { get => pb; set => pb = value; }
-        public string city { get => pc; set => pc = value; }
-        public string state { get => pd; set => pd = value; }
-        public string latitude { get => pe; set => pe = value; }
-        public string longitude { get => pf; set => pf = value; }
+        public string Pincode { get => _pincode; set => _pincode = value; }
+        public string addressLine1 { get => _addressLine1; set => _addressLine1 = value; }
+        public string addressLine2 { get => _addressLine2; set => _addressLine2 = value; }
+        public string locality { get => _locality; set => _locality = value; }
+        public string city { get => _city; set => _city = value; }
+        public string state { get => _state; set => _state = value; }
+        public string latitude { get => _latitude; set => _latitude = value; }
+        public string longitude { get => _longitude; set => _longitude = value; }
         #endregion
     }
 }

@@ -13,61 +13,61 @@ namespace Obsalin
         #region Declarations
         // definitions
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string od;
+        private string _about;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool oe;
+        private bool _anonymous;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool of;
+        private bool _hasPhone;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int og;
+        private int _id;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private OlxUserImages[] oh;
+        private OlxUserImages[] _images;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool oi;
+        private bool _isBanned;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool oj;
+        private bool _isBusiness;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool ok;
+        private bool _isPhoneVisible;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string ol;
+        private string _lang;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private object om;
+        private object _locations;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string oo;
+        private string _name;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool op;
+        private bool _nameProvided;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string oq;
+        private string _phone;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private OlxShowroomAddress os;
+        private OlxShowroomAddress _showroomAddress;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string ot;
+        private string _verificationStatus;
 
         // properties
-        public string about { get => od; set => od = value; }
-        public bool anonymous { get => oe; set => oe = value; }
-        public bool has_phone { get => of; set => of = value; }
+        public string about { get => _about; set => _about = value; }
+        public bool anonymous { get => _anonymous; set => _anonymous = value; }
+        public bool has_phone { get => _hasPhone; set => _hasPhone = value; }
         /// <summary>
         /// Declared as int, so an id beyond the int range makes deserialization fail.
         /// </summary>
-        public int id { get => og; set => og = value; }
+        public int id { get => _id; set => _id = value; }
         /// <summary>
         /// Left null, not an empty array, when the key is absent.
         /// </summary>
-        public OlxUserImages[] images { get => oh; set => oh = value; }
-        public bool is_banned { get => oi; set => oi = value; }
-        public bool is_business { get => oj; set => oj = value; }
-        public bool is_phone_visible { get => ok; set => ok = value; }
-        public string lang { get => ol; set => ol = value; }
+        public OlxUserImages[] images { get => _images; set => _images = value; }
+        public bool is_banned { get => _isBanned; set => _isBanned = value; }
+        public bool is_business { get => _isBusiness; set => _isBusiness = value; }
+        public bool is_phone_visible { get => _isPhoneVisible; set => _isPhoneVisible = value; }
+        public string lang { get => _lang; set => _lang = value; }
         /// <summary>
         /// Typed as object, so Newtonsoft leaves any array or object value here as a JToken.
         /// </summary>
-        public object locations { get => om; set => om = value; }
-        public string name { get => oo; set => oo = value; }
-        public bool name_provided { get => op; set => op = value; }
-        public string phone { get => oq; set => oq = value; }
-        public OlxShowroomAddress showroom_address { get => os; set => os = value; }
-        public string verification_status { get => ot; set => ot = value; }
+        public object locations { get => _locations; set => _locations = value; }
+        public string name { get => _name; set => _name = value; }
+        public bool name_provided { get => _nameProvided; set => _nameProvided = value; }
+        public string phone { get => _phone; set => _phone = value; }
+        public OlxShowroomAddress showroom_address { get => _showroomAddress; set => _showroomAddress = value; }
+        public string verification_status { get => _verificationStatus; set => _verificationStatus = value; }
         #endregion
     }
 }

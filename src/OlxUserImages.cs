@@ -11,19 +11,19 @@ namespace Obsalin
         #region Declarations
         // definitions
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string ou;
+        private string _externalId;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int ov;
+        private int _height;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private long ow;
+        private long _id;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string ox;
+        private string _url;
 
         // properties
-        public string external_id { get => ou; set => ou = value; }
-        public int height { get => ov; set => ov = value; }
-        public long id { get => ow; set => ow = value; }
-        public string url { get => ox; set => ox = value; }
+        public string external_id { get => _externalId; set => _externalId = value; }
+        public int height { get => _height; set => _height = value; }
+        public long id { get => _id; set => _id = value; }
+        public string url { get => _url; set => _url = value; }
         #endregion
     }
 }
