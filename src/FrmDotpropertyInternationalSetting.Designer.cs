@@ -138,7 +138,7 @@ namespace Obsalin
             this.Tab1.BringToFront();
             this.Name = "FrmDotpropertyInternationalSetting";
             this.StartPosition = FormStartPosition.CenterParent;
-            this.Load += new EventHandler(this.FrmInstagramSetting_Load);
+            this.Load += new EventHandler(this.FrmDotpropertyInternationalSetting_Load);
             this.btnOK.Click += new EventHandler(this.btnOK_Click);
         }
     }
