@@ -179,7 +179,7 @@ namespace Obsalin
 
         public void SetFilterPhoneInitial()
         {
-            string hasilFormatHp = "" + "+" + "62" + "8" + "xxx-xxxx-xxxx";
+            string hasilFormatHp = "+628xxx-xxxx-xxxx";
             try
             {
                 FilterPhoneInitial.Text = FilterPhoneInitial.Text.Replace(" ", "");
