@@ -8,7 +8,7 @@ using HtmlElement = WebView2.DevTools.Dom.HtmlElement;
 
 namespace Obsalin
 {
-    public partial class FrmDotpropertyInternational : global::Obsalin.FrmWithCallBack
+    public partial class FrmDotpropertyInternational : FrmWithCallBack
     {
         private AppSession Session;
 
@@ -40,18 +40,16 @@ namespace Obsalin
         private string GetCategoryId(string Category)
         {
             string text = "";
-            string text2;
-            text2 = Category;
-            if (text2 == global::Module1.SERT("\uE7CA\uE7FD\uE7F1", 106227592)) {
+            if (Category == global::Module1.SERT("\uE7CA\uE7FD\uE7F1", 106227592)) {
                 text = global::Module1.SERT("", 493675252);
             }
-            else if (text2 == global::Module1.SERT("⤻⤌⤇⤝", 624961897)) {
+            else if (Category == global::Module1.SERT("⤻⤌⤇⤝", 624961897)) {
                 text = global::Module1.SERT("", 1073318248);
             }
-            else if (text2 == global::Module1.SERT("", 1562075718)) {
+            else if (Category == global::Module1.SERT("", 1562075718)) {
                 text = global::Module1.SERT("", 670493639);
             }
-            else if (text2 == global::Module1.SERT("", 2014204026)) {
+            else if (Category == global::Module1.SERT("", 2014204026)) {
                 text = global::Module1.SERT("ᢰὙⷓ", 1802552468);
             }
             return text;
@@ -60,36 +58,34 @@ namespace Obsalin
 		private string GetCountryId(string Country)
 		{
 			string text = "";
-			string text2;
-			text2 = Country;
-			if (text2 == global::Module1.SERT("", 955352573)) {
+			if (Country == global::Module1.SERT("", 955352573)) {
 				text = global::Module1.SERT("", 1974158185);
 			}
-			else if (text2 == global::Module1.SERT("", 649449856)) {
+			else if (Country == global::Module1.SERT("", 649449856)) {
 				text = global::Module1.SERT("ᣜᢑᢝᢟᣜᢟᢟᢎᢿᢋᢓᢜᢟᢓᢀᣒᣚᣙᣋᣇᣛ", 463476978);
 			}
-			else if (text2 == global::Module1.SERT("", 736945947)) {
+			else if (Country == global::Module1.SERT("", 736945947)) {
 				text = global::Module1.SERT("⬕⭘⭔⭖⬕⭖⭂⭇⭶⭚⭗⭚⭂⭈⭒⭚⬛⬓⬐⬍⬋⬒", 1863330619);
 			}
-			else if (text2 == global::Module1.SERT("", 1235310202)) {
+			else if (Country == global::Module1.SERT("", 1235310202)) {
 				text = global::Module1.SERT("", 1290975829);
 			}
-			else if (text2 == global::Module1.SERT("", 1287497615)) {
+			else if (Country == global::Module1.SERT("", 1287497615)) {
 				text = global::Module1.SERT("", 1364318472);
 			}
-			else if (text2 == global::Module1.SERT("", 1510322204)) {
+			else if (Country == global::Module1.SERT("", 1510322204)) {
 				text = global::Module1.SERT("", 1332337491);
 			}
-			else if (text2 == global::Module1.SERT("\uA8C7ꣻꣲ꣺ꣿꣲꣽꣷ", 1703127187)) {
+			else if (Country == global::Module1.SERT("\uA8C7ꣻꣲ꣺ꣿꣲꣽꣷ", 1703127187)) {
 				text = global::Module1.SERT("", 1120564400);
 			}
-			else if (text2 == global::Module1.SERT("⒁⒦⒧⒮ⓩ⒂⒦⒧⒮ⓩ⒚ⓧ⒈ⓧ⒛ⓧ", 1078666441)) {
+			else if (Country == global::Module1.SERT("⒁⒦⒧⒮ⓩ⒂⒦⒧⒮ⓩ⒚ⓧ⒈ⓧ⒛ⓧ", 1078666441)) {
 				text = global::Module1.SERT("⊏⋉⋊⋝⋩⋎⋏⋆⊁⋪⋎⋏⋆⊁⋲⊏⋠⊏⋳⊏⊁⊉⊊⊙⊔⊓⊈", 769598113);
 			}
-			else if (text2 == global::Module1.SERT("", 1892639316)) {
+			else if (Country == global::Module1.SERT("", 1892639316)) {
 				text = global::Module1.SERT("", 1713408645);
 			}
-			else if (text2 == global::Module1.SERT("", 1088703281)) {
+			else if (Country == global::Module1.SERT("", 1088703281)) {
 				text = global::Module1.SERT("↯⇭⇠⇽⇍⇠⇮⇲↡↩↪↹↴↷↨", 261955969);
 			}
 			return text;
@@ -169,7 +165,7 @@ namespace Obsalin
 						{
 							count++;
 							string name = await element.NodeText();
-							AddLog($"name = " + name);
+							AddLog("name = " + name);
 						}
 					}
 				}
